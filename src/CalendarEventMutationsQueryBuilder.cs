@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace BeltaTra.Sdk
 {
@@ -37,7 +36,7 @@ namespace BeltaTra.Sdk
             // The argument name must match the schema's parameter name exactly, since it is sent
             // to the server as written.
             args.Add(new QueryBuilderArgumentInfo { ArgumentName = "createInput", ArgumentValue = createInput });
-            return WithObjectField("createCalendarEvent",  alias,  calendarEventQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("createCalendarEvent",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventMutationsQueryBuilder ExceptCreateCalendarEvent()
         {
@@ -52,7 +51,7 @@ namespace BeltaTra.Sdk
         {
             var args = new List<QueryBuilderArgumentInfo>();
             args.Add(new QueryBuilderArgumentInfo { ArgumentName = "updateInput", ArgumentValue = updateInput });
-            return WithObjectField("updateCalendarEvent",  alias,  calendarEventQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("updateCalendarEvent",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventMutationsQueryBuilder ExceptUpdateCalendarEvent()
         {
@@ -67,7 +66,7 @@ namespace BeltaTra.Sdk
         {
             var args = new List<QueryBuilderArgumentInfo>();
             args.Add(new QueryBuilderArgumentInfo { ArgumentName = "updateInput", ArgumentValue = updateInput });
-            return WithObjectField("updateCalendarEventStatus",  alias,  calendarEventQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("updateCalendarEventStatus",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventMutationsQueryBuilder ExceptUpdateCalendarEventStatus()
         {

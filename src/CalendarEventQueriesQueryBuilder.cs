@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace BeltaTra.Sdk
 {
@@ -31,7 +30,7 @@ namespace BeltaTra.Sdk
         {
             var args = new List<QueryBuilderArgumentInfo>();
             args.Add(new QueryBuilderArgumentInfo { ArgumentName = "getInput", ArgumentValue = getInput });
-            return WithObjectField("getCalendarEvent",  alias,  calendarEventQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("getCalendarEvent",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventQueriesQueryBuilder ExceptGetCalendarEvent()
         {
@@ -51,7 +50,7 @@ namespace BeltaTra.Sdk
             if (orderInput != null) {
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderInput", ArgumentValue = orderInput });
             }
-            return WithObjectField("getCalendarEventList",  alias,  calendarEventQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("getCalendarEventList",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventQueriesQueryBuilder ExceptGetCalendarEventList()
         {
@@ -74,7 +73,7 @@ namespace BeltaTra.Sdk
             if (orderInput != null) {
                 args.Add(new QueryBuilderArgumentInfo { ArgumentName = "orderInput", ArgumentValue = orderInput });
             }
-            return WithObjectField("searchCalendarEvents",  alias,  calendarEventTypeResultSetQueryBuilder, new [] { skip, include}, args);
+            return WithObjectField("searchCalendarEvents",  alias,  calendarEventTypeResultSetQueryBuilder, new GraphQlDirective[] { skip, include}, args);
         }
         public  CalendarEventQueriesQueryBuilder ExceptSearchCalendarEvents()
         {

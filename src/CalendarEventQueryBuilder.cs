@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace BeltaTra.Sdk
 {
@@ -55,7 +54,7 @@ namespace BeltaTra.Sdk
         {
             // A non-null alias is sent to the server, and the response then carries the value
             // under the alias instead of under "identifier".
-            return WithScalarField("identifier",  alias,  new [] { skip, include});
+            return WithScalarField("identifier",  alias,  new GraphQlDirective[] { skip, include});
         }
         /// <summary>
         /// Excluding a field only changes the selection; the rest of the builder state stays as it
@@ -68,7 +67,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithType(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("type",  alias,  new [] { skip, include});
+            return WithScalarField("type",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptType()
         {
@@ -77,7 +76,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithTypeIdentifier(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("typeIdentifier",  alias,  new [] { skip, include});
+            return WithScalarField("typeIdentifier",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptTypeIdentifier()
         {
@@ -86,7 +85,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithTitle(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("title",  alias,  new [] { skip, include});
+            return WithScalarField("title",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptTitle()
         {
@@ -95,7 +94,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithDescription(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("description",  alias,  new [] { skip, include});
+            return WithScalarField("description",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptDescription()
         {
@@ -108,7 +107,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CalendarEventQueryBuilder WithStartUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("startUtc",  alias,  new [] { skip, include});
+            return WithScalarField("startUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptStartUtc()
         {
@@ -117,7 +116,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithEndUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("endUtc",  alias,  new [] { skip, include});
+            return WithScalarField("endUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptEndUtc()
         {
@@ -130,7 +129,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CalendarEventQueryBuilder WithReferenceOne(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("referenceOne",  alias,  new [] { skip, include});
+            return WithScalarField("referenceOne",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptReferenceOne()
         {
@@ -139,7 +138,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithReferenceTwo(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("referenceTwo",  alias,  new [] { skip, include});
+            return WithScalarField("referenceTwo",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptReferenceTwo()
         {
@@ -148,7 +147,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithReferenceThree(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("referenceThree",  alias,  new [] { skip, include});
+            return WithScalarField("referenceThree",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptReferenceThree()
         {
@@ -157,7 +156,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithStatus(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("status",  alias,  new [] { skip, include});
+            return WithScalarField("status",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptStatus()
         {
@@ -166,7 +165,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithCreatedUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("createdUtc",  alias,  new [] { skip, include});
+            return WithScalarField("createdUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptCreatedUtc()
         {
@@ -175,7 +174,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventQueryBuilder WithLastUpdateUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("lastUpdateUtc",  alias,  new [] { skip, include});
+            return WithScalarField("lastUpdateUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventQueryBuilder ExceptLastUpdateUtc()
         {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace BeltaTra.Sdk
 {
@@ -33,7 +32,7 @@ namespace BeltaTra.Sdk
         };
         public  CalendarEventTypeResultSetQueryBuilder WithCurrentPage(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("currentPage",  alias,  new [] { skip, include});
+            return WithScalarField("currentPage",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptCurrentPage()
         {
@@ -42,7 +41,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventTypeResultSetQueryBuilder WithPageCount(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("pageCount",  alias,  new [] { skip, include});
+            return WithScalarField("pageCount",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptPageCount()
         {
@@ -51,7 +50,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventTypeResultSetQueryBuilder WithPageSize(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("pageSize",  alias,  new [] { skip, include});
+            return WithScalarField("pageSize",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptPageSize()
         {
@@ -60,7 +59,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventTypeResultSetQueryBuilder WithRowCount(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("rowCount",  alias,  new [] { skip, include});
+            return WithScalarField("rowCount",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptRowCount()
         {
@@ -69,7 +68,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventTypeResultSetQueryBuilder WithFirstRowOnPage(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("firstRowOnPage",  alias,  new [] { skip, include});
+            return WithScalarField("firstRowOnPage",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptFirstRowOnPage()
         {
@@ -78,7 +77,7 @@ namespace BeltaTra.Sdk
         
         public  CalendarEventTypeResultSetQueryBuilder WithLastRowOnPage(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("lastRowOnPage",  alias,  new [] { skip, include});
+            return WithScalarField("lastRowOnPage",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptLastRowOnPage()
         {
@@ -91,7 +90,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CalendarEventTypeResultSetQueryBuilder WithResults(CalendarEventQueryBuilder calendarEventQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("results",  alias,  calendarEventQueryBuilder, new [] { skip, include});
+            return WithObjectField("results",  alias,  calendarEventQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CalendarEventTypeResultSetQueryBuilder ExceptResults()
         {

@@ -1,7 +1,6 @@
 #region auto-generated
 
 using BeltaTra.Sdk;
-using BeltaTra.Sdk.Queries;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 

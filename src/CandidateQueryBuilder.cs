@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Serializer.Newtonsoft;
-using GraphQL.Client.Abstractions.Websocket;
 
 namespace BeltaTra.Sdk
 {
@@ -53,7 +52,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithIdentifier(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("identifier",  alias,  new [] { skip, include});
+            return WithScalarField("identifier",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptIdentifier()
         {
@@ -62,7 +61,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithMobilePhone(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("mobilePhone",  alias,  new [] { skip, include});
+            return WithScalarField("mobilePhone",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptMobilePhone()
         {
@@ -71,7 +70,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithWebsite(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("website",  alias,  new [] { skip, include});
+            return WithScalarField("website",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptWebsite()
         {
@@ -80,7 +79,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithApplication(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("application",  alias,  new [] { skip, include});
+            return WithScalarField("application",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptApplication()
         {
@@ -93,7 +92,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithRemoved(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("removed",  alias,  new [] { skip, include});
+            return WithScalarField("removed",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptRemoved()
         {
@@ -102,7 +101,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithShortlisted(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("shortlisted",  alias,  new [] { skip, include});
+            return WithScalarField("shortlisted",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptShortlisted()
         {
@@ -111,7 +110,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithInterviewed(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("interviewed",  alias,  new [] { skip, include});
+            return WithScalarField("interviewed",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptInterviewed()
         {
@@ -120,7 +119,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithOfferAccepted(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("offerAccepted",  alias,  new [] { skip, include});
+            return WithScalarField("offerAccepted",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptOfferAccepted()
         {
@@ -129,7 +128,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithHired(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("hired",  alias,  new [] { skip, include});
+            return WithScalarField("hired",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptHired()
         {
@@ -138,7 +137,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithWithdrawn(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("withdrawn",  alias,  new [] { skip, include});
+            return WithScalarField("withdrawn",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptWithdrawn()
         {
@@ -151,7 +150,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithInterviewedUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("interviewedUtc",  alias,  new [] { skip, include});
+            return WithScalarField("interviewedUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptInterviewedUtc()
         {
@@ -160,7 +159,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithOfferAcceptedUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("offerAcceptedUtc",  alias,  new [] { skip, include});
+            return WithScalarField("offerAcceptedUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptOfferAcceptedUtc()
         {
@@ -169,7 +168,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithHiredUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("hiredUtc",  alias,  new [] { skip, include});
+            return WithScalarField("hiredUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptHiredUtc()
         {
@@ -178,7 +177,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithWithdrawnUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("withdrawnUtc",  alias,  new [] { skip, include});
+            return WithScalarField("withdrawnUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptWithdrawnUtc()
         {
@@ -187,7 +186,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithStatus(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("status",  alias,  new [] { skip, include});
+            return WithScalarField("status",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptStatus()
         {
@@ -196,7 +195,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithCreatedUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("createdUtc",  alias,  new [] { skip, include});
+            return WithScalarField("createdUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptCreatedUtc()
         {
@@ -205,7 +204,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithLastUpdateUtc(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("lastUpdateUtc",  alias,  new [] { skip, include});
+            return WithScalarField("lastUpdateUtc",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptLastUpdateUtc()
         {
@@ -218,7 +217,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithMetadata(MetadataQueryBuilder metadataQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("metadata",  alias,  metadataQueryBuilder, new [] { skip, include});
+            return WithObjectField("metadata",  alias,  metadataQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptMetadata()
         {
@@ -227,7 +226,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithJob(JobQueryBuilder jobQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("job",  alias,  jobQueryBuilder, new [] { skip, include});
+            return WithObjectField("job",  alias,  jobQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptJob()
         {
@@ -240,7 +239,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithUser(UserQueryBuilder userQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("user",  alias,  userQueryBuilder, new [] { skip, include});
+            return WithObjectField("user",  alias,  userQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptUser()
         {
@@ -249,7 +248,7 @@ namespace BeltaTra.Sdk
         
         public  CandidateQueryBuilder WithReferral(ReferralQueryBuilder referralQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("referral",  alias,  referralQueryBuilder, new [] { skip, include});
+            return WithObjectField("referral",  alias,  referralQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptReferral()
         {
@@ -262,7 +261,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithReferralUser(UserQueryBuilder userQueryBuilder, string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithObjectField("referralUser",  alias,  userQueryBuilder, new [] { skip, include});
+            return WithObjectField("referralUser",  alias,  userQueryBuilder, new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptReferralUser()
         {
@@ -275,7 +274,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public  CandidateQueryBuilder WithHireIdentifier(string alias = null, SkipDirective skip = null,  IncludeDirective include = null)
         {
-            return WithScalarField("hireIdentifier",  alias,  new [] { skip, include});
+            return WithScalarField("hireIdentifier",  alias,  new GraphQlDirective[] { skip, include});
         }
         public  CandidateQueryBuilder ExceptHireIdentifier()
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using GraphQL;
-using GraphQL.Client.Abstractions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

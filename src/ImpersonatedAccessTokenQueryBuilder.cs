@@ -1,5 +1,4 @@
 using GraphQL.Client.Serializer.Newtonsoft;
-using BeltaTra.Sdk.GraphQl;
 
 namespace BeltaTra.Sdk;
 

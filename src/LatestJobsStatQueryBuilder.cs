@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using GraphQL;
 using GraphQL.Client;
 using GraphQL.Client.Http;
-using BeltaTra.Sdk.Abstractions;
-using BeltaTra.Sdk.Transformers;
 
 // ReSharper disable InconsistentNaming
 

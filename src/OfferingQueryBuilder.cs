@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using GraphQL.Client.Abstractions;
 
 namespace BeltaTra.Sdk
 {

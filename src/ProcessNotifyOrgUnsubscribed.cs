@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using GraphQL;
-using GraphQL.Client.Abstractions;
 using GraphQL.Client.Http;
-using GraphQL.Client.Abstractions.Websocket;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

@@ -2,7 +2,6 @@
 
 using GraphQL;
 using System.Collections.Generic;
-using GraphQL.Client.Abstractions;
 
 namespace BeltaTra.Sdk {
     /// <summary>
