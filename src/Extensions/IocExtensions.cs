@@ -26,6 +26,7 @@ namespace BeltaTra.Sdk.Extensions
 
                 // Added on each fresh HttpClient, so the header is never doubled within one scope.
                 httpClient.DefaultRequestHeaders.Add("AppId", settings.ApplicationName);
+                httpClient.DefaultRequestHeaders.Add("DryRun", settings.DryRun.ToString());
 
                 var options = new GraphQL.Client.Http.GraphQLHttpClientOptions
                 {

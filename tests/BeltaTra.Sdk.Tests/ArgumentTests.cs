@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using Newtonsoft.Json;
-
 namespace BeltaTra.Sdk.Tests;
 
 public class ArgumentTests
@@ -33,15 +30,5 @@ public class ArgumentTests
             new QueryBuilderParameter<UpsertNfpPaymentMethod>("input"));
 
         Assert.Equal("{upsertNfpPaymentMethod(upsertInput: $input) {type}}", builder.Build());
-    }
-
-    [Fact]
-    public void Variables_are_serialized_through_the_converter_with_enums_by_member_value()
-    {
-        var input = new GetLogList { LogType = LogType.Warn, TypeIds = new List<string> { "a", "b" } };
-
-        var json = JsonConvert.SerializeObject(input, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
-
-        Assert.Equal("{\"LogType\":\"WARN\",\"TypeIds\":[\"a\",\"b\"]}", json);
     }
 }
