@@ -1,0 +1,20 @@
+using JetBrains.Annotations;
+using System.Collections.Generic;
+
+namespace BeltaTra.Sdk
+{
+    /// <summary>
+    /// One page of donations plus paging metadata; null counts mean not selected.
+    /// </summary>
+    [PublicAPI]
+    public class DonationTypeResultSet
+    {
+        public int? CurrentPage { get; set; }
+        public int? PageCount { get; set; }
+        public int? PageSize { get; set; }
+        public int? RowCount { get; set; }
+        public int? FirstRowOnPage { get; set; }
+        public int? LastRowOnPage { get; set; }
+        public ICollection<Donation> Results { get; set; }
+    }
+}
