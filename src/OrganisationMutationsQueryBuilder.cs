@@ -80,7 +80,7 @@ namespace BeltaTra.Sdk
         /// </summary>
         public OrganisationMutationsQueryBuilder WithProcessNotifyUnsubscribedOrg(
             OrgUnsubscribedNotificationQueryBuilder orgUnsubscribedNotificationQueryBuilder,
-            QueryBuilderParameter<ProcessNotifyUnsubscribedOrg> processInput = null,
+            QueryBuilderParameter<ProcessNotifyOrgUnsubscribed> processInput = null,
             string alias = null,
             SkipDirective skip = null,
             IncludeDirective include = null)

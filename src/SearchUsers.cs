@@ -1,0 +1,39 @@
+using System.Collections;
+using System.Collections.Generic;
+using GraphQL;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace BeltaTra.Sdk
+{
+    /// <summary>
+    /// User search input with the same fields as GetUserList.
+    /// </summary>
+    public class SearchUsers : IGraphQlInputObject
+    {
+        private InputPropertyInfo _identifiers;
+        private InputPropertyInfo _status;
+
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<string>>))]
+        public QueryBuilderParameter<ICollection<string>> Identifiers
+        {
+            get => (QueryBuilderParameter<ICollection<string>>) this._identifiers.Value;
+            set => this._identifiers = new InputPropertyInfo { Name = "identifiers", Value = value };
+        }
+        
+        [JsonConverter(typeof(QueryBuilderParameterConverter<ICollection<UserStatus?>>))]
+        public QueryBuilderParameter<ICollection<UserStatus?>> Status
+        {
+            get => (QueryBuilderParameter<ICollection<UserStatus?>>) this._status.Value;
+            set => this._status = new InputPropertyInfo { Name = "status", Value = value };
+        }
+        
+        IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+        {
+            if (!(this._identifiers.Name is null))
+                yield return this._identifiers;
+            if (!(this._status.Name is null))
+                yield return this._status;
+        }
+    }
+}
