@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+using GraphQL;
+
+namespace BeltaTra.Sdk
+{
+	/// <summary>
+	/// Lookup input for a single candidate by its identifier, sent only when assigned.
+	/// </summary>
+	public class GetCandidate : IGraphQlInputObject
+	{
+		private InputPropertyInfo _identifier;
+
+		[JsonConverter(typeof(QueryBuilderParameterConverter<System.String?>))]
+		public QueryBuilderParameter<System.String?> Identifier
+		{
+			get { return (QueryBuilderParameter<System.String?>)_identifier.Value; }
+			set { _identifier = new InputPropertyInfo { Name = "identifier", Value = value }; }
+		}
+
+		#region IGraphQlInputObject
+
+		IEnumerable<InputPropertyInfo> IGraphQlInputObject.GetPropertyValues()
+		{
+			if (_identifier.Name != null) yield return _identifier;
+		}
+
+		#endregion
+	}
+}
