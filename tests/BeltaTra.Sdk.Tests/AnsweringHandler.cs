@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using BeltaTra.Sdk.Extensions;
 using Microsoft.Extensions.DependencyInjection;
+using Newtonsoft.Json.Linq;
 
 namespace BeltaTra.Sdk.Tests;
 
@@ -29,6 +30,17 @@ internal sealed class AnsweringHandler(string answer) : HttpMessageHandler
         services.AddSingleton(new BeltaTraSettings { BeltaTraApiEndpoint = Endpoint, ApplicationName = "SdkTests", DryRun = dryRun }).AddBeltaTraClient();
         services.AddHttpClient("BeltaTra").ConfigurePrimaryHttpMessageHandler(() => this);
         return services.BuildServiceProvider().GetRequiredService<IBeltaTraGraphQlClient>();
+    }
+
+    /// <summary>
+    /// Sends the request through a registered client whose server answers with the given data;
+    /// gives the query text that was sent and the response read.
+    /// </summary>
+    public static async Task<(string Query, ApiResponse<T> Response)> Send<T>(ApiRequest request, string data)
+    {
+        var handler = new AnsweringHandler("{\"data\":" + data + "}");
+        var response = await handler.Client().Request<T>(request);
+        return (JObject.Parse(handler.Body).Value<string>("query"), response);
     }
 
     protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)

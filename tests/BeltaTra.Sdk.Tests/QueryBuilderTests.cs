@@ -63,11 +63,16 @@ public class QueryBuilderTests
     [Fact]
     public void IncludeAllFields_leaves_out_fields_that_need_parameters()
     {
-        var builder = new AccountMutationsQueryBuilder();
+        var builder = new StatQueriesQueryBuilder();
 
         builder.IncludeAllFields();
 
-        Assert.Equal("{}", builder.Build());
+        var built = builder.Build();
+        Assert.StartsWith("{getOpportunitiesStat {", built);
+        Assert.Contains("} getLatestCandidatesStat {", built);
+        Assert.DoesNotContain("getLatestJobsStat", built);
+        Assert.DoesNotContain("getLatestMemberJobsStat", built);
+        Assert.DoesNotContain("getAllOpportunitiesStat", built);
     }
 
     [Fact]
