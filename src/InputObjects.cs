@@ -223,6 +223,7 @@ namespace BeltaTra.Sdk
         /// The operating system that the token is to be issued against.
         /// </summary>
         [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        [JsonProperty("oS")]
         public QueryBuilderParameter<string> Os
         {
             get { return (QueryBuilderParameter<string>)_os.Value; }
@@ -313,6 +314,7 @@ namespace BeltaTra.Sdk
         /// The operating system that the token is to be issued against.
         /// </summary>
         [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        [JsonProperty("oS")]
         public QueryBuilderParameter<string> Os
         {
             get { return (QueryBuilderParameter<string>)_os.Value; }
@@ -416,6 +418,7 @@ namespace BeltaTra.Sdk
         /// The operating system that the token is to be issued against.
         /// </summary>
         [JsonConverter(typeof(QueryBuilderParameterConverter<string>))]
+        [JsonProperty("oS")]
         public QueryBuilderParameter<string> Os
         {
             get { return (QueryBuilderParameter<string>)_os.Value; }
