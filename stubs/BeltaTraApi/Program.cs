@@ -4,9 +4,10 @@
 // (tenant, job, referral, ...), optionally loaded at start from the JSON file named on its command line,
 // e.g. {"tenant": [{"identifier": "t1", "name": "Acme"}]}. A mutation field stores its input object's
 // fields, merged into the record whose identifier (or <root>Identifier) matches, else into a new record
-// with a new identifier; with the DryRun header true it answers the same without storing. A query field
-// answers the records whose fields equal its input's scalar fields, as a list, a result set or one
-// record, after the type of the matching property of the SDK's Query and Mutation classes.
+// with a new identifier; with the DryRun header true it answers the same without storing. It answers the
+// record (in a list where the field is a list), or without a selection its identifier for a string field,
+// else true. A query field answers the records whose fields equal its input's scalar fields, as a list,
+// a result set or one record, after the type of the matching property of the SDK's Query and Mutation classes.
 using System.Collections;
 using System.Globalization;
 using System.Net;
@@ -67,7 +68,8 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
             var groupAnswer = new JObject();
             foreach (var field in Selected(group.SelectionSet))
             {
-                groupAnswer[Key(field)] = mutation ? Mutate(root, field) : Find(root, Property(groupType, field.Name.StringValue)?.PropertyType, field);
+                var fieldType = Property(groupType, field.Name.StringValue)?.PropertyType;
+                groupAnswer[Key(field)] = mutation ? Mutate(root, fieldType, field) : Find(root, fieldType, field);
             }
 
             data[Key(group)] = groupAnswer;
@@ -82,7 +84,7 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
         return answer;
     }
 
-    private JToken Mutate(string root, GraphQLField field)
+    private JToken Mutate(string root, Type type, GraphQLField field)
     {
         var input = Arguments(field).Values().OfType<JObject>().FirstOrDefault() ?? new JObject();
         var records = Records(root);
@@ -102,7 +104,12 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
         }
 
         record.Merge(input, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Merge });
-        return field.SelectionSet == null ? true : Select(record, field.SelectionSet);
+        if (field.SelectionSet == null)
+        {
+            return type == typeof(string) ? record["identifier"].DeepClone() : true;
+        }
+
+        return type != null && typeof(IEnumerable).IsAssignableFrom(type) ? new JArray(Select(record, field.SelectionSet)) : Select(record, field.SelectionSet);
     }
 
     private JToken Find(string root, Type type, GraphQLField field)

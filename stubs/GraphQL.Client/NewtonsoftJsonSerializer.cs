@@ -6,14 +6,15 @@ namespace GraphQL.Client.Serializer.Newtonsoft
 {
     /// <summary>
     /// Writes requests and reads responses with Newtonsoft.Json: camelCase names, unset (null)
-    /// values left out.
+    /// values left out, strings read as the server sent them (no date parsing).
     /// </summary>
     public class NewtonsoftJsonSerializer
     {
         private readonly JsonSerializerSettings _settings = new JsonSerializerSettings
         {
             ContractResolver = new CamelCasePropertyNamesContractResolver(),
-            NullValueHandling = NullValueHandling.Ignore
+            NullValueHandling = NullValueHandling.Ignore,
+            DateParseHandling = DateParseHandling.None
         };
 
         public string SerializeToString(GraphQLRequest request)
