@@ -109,7 +109,7 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
             return type == typeof(string) ? record["identifier"].DeepClone() : true;
         }
 
-        return type != null && typeof(IEnumerable).IsAssignableFrom(type) ? new JArray(Select(record, field.SelectionSet)) : Select(record, field.SelectionSet);
+        return IsList(type) ? new JArray(Select(record, field.SelectionSet)) : Select(record, field.SelectionSet);
     }
 
     private JToken Find(string root, Type type, GraphQLField field)
@@ -120,7 +120,7 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
             .Where(r => filter.Properties().Where(p => p.Value is JValue && p.Value.Type != JTokenType.Null)
                 .All(p => JToken.DeepEquals(r[p.Name == root + "Identifier" ? "identifier" : p.Name], p.Value)))
             .ToList();
-        if (type != null && type != typeof(string) && typeof(IEnumerable).IsAssignableFrom(type))
+        if (IsList(type))
         {
             return new JArray(matches.Select(m => Select(m, field.SelectionSet)));
         }
@@ -209,6 +209,11 @@ internal class Executor(JObject store, JObject variables, bool dryRun)
     private static string Key(GraphQLField field)
     {
         return field.Alias?.Name.StringValue ?? field.Name.StringValue;
+    }
+
+    private static bool IsList(Type type)
+    {
+        return type != null && type != typeof(string) && typeof(IEnumerable).IsAssignableFrom(type);
     }
 
     private static PropertyInfo Property(Type type, string name)
