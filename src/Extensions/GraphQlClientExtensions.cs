@@ -30,8 +30,9 @@ namespace BeltaTra.Sdk.Extensions
 
                 if (response.Errors != null && response.Errors.Any())
                 {
-                    // The status is taken from the "code" extension of the first error only.
-                    responseCode = (HttpStatusCode)Convert.ToInt32(response.Errors?.FirstOrDefault()?.Extensions?.FirstOrDefault(r => r.Key == "code").Value);
+                    // The status is taken from the "code" extension of the first error only; a
+                    // missing or non-numeric code maps to 500.
+                    responseCode = int.TryParse(Convert.ToString(response.Errors?.FirstOrDefault()?.Extensions?.FirstOrDefault(r => r.Key == "code").Value), out var code) ? (HttpStatusCode)code : HttpStatusCode.InternalServerError;
                     apiResponse = new ApiResponse<T>
                     {
                         Code = responseCode,

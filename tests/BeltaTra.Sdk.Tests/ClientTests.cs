@@ -57,6 +57,17 @@ public class ClientTests
         Assert.Null(response.Response);
     }
 
+    [Theory]
+    [InlineData("{\"errors\":[{\"message\":\"Unknown field\"}],\"data\":null}")]
+    [InlineData("{\"errors\":[{\"message\":\"Unknown field\",\"extensions\":{\"code\":\"GRAPHQL_VALIDATION_FAILED\"}}],\"data\":null}")]
+    public async Task An_error_without_a_numeric_code_gives_500_and_its_message(string answer)
+    {
+        var response = await new AnsweringHandler(answer).Client().Request<Tenant>(new ApiRequest { Query = TenantQuery, OperationName = "GetTenant" });
+
+        Assert.Equal(HttpStatusCode.InternalServerError, response.Code);
+        Assert.Equal("Unknown field", response.Message);
+    }
+
     [Fact]
     public async Task Data_and_an_error_together_keep_both()
     {
